@@ -7,6 +7,6 @@ p.V = 40; p.I = 5;
 Console.WriteLine($"set 40V 5A (over caps): {p.V}V {p.I}A");
 var q = new powerValue(60, 10, 48, 8);
 Console.WriteLine($"given caps {q.maxV}V {q.maxI}A: {q.V}V {q.I}A");
-foreach (var e in new Enum[] { Join.zhengchang, Join.chuanlian, Join.binglian, Join.duichen,
-    Language.English, Language.简体中文, WorkState.ProgramOutput, WorkState.CriterionOutput, WorkState.gh })
-    Console.WriteLine($"{e.GetType().Name}.{e} = {Convert.ToInt32(e)}");
+foreach (var t in new[] { typeof(Join), typeof(Language), typeof(WorkState) })
+    foreach (Enum e in Enum.GetValues(t))
+        Console.WriteLine($"{t.Name}.{e} = {Convert.ToInt32(e)}");
