@@ -16,12 +16,12 @@ namespace CA19303D11User
         public float V { get { return v; } set { if (value <= maxv) v = value; } }
         public float I { get { return i; } set { if (value <= maxi) i = value; } }
         /// <summary>
-        /// This overload fixes the caps at 32 and 3 but never checks x or y against them.
+        /// This overload fixes the caps at 32 and 3 but never checks v or i against them.
         /// </summary>
-        public powerValue(float x, float y) { maxi=3; maxv = 32; this.v = x; this.i = y; }
+        public powerValue(float v, float i) { maxi=3; maxv = 32; this.v = v; this.i = i; }
         /// <summary>
         /// Caps are set first, yet initial values are stored unchecked.
         /// </summary>
-        public powerValue(float x1, float y1, float x2, float y2) { this.maxv = x1; this.maxi = y1;this.v = x2; this.i = y2; }
+        public powerValue(float maxV, float maxI, float v, float i) { this.maxv = maxV; this.maxi = maxI;this.v = v; this.i = i; }
     }
 }
